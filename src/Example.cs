@@ -26,7 +26,7 @@ public static class Example
             spawner.spawnPoints = new[] { -8, 8 }.Select(x => new Transform { position = new Vector3(x, 0, 0) }).ToArray();
             scene.SendMessage("Awake");
             clicks[button].onClick.Invoke();
-            scene.AddComponent<PlayerNetwork>().OwnerClientId = manager.LocalClientId;
+            spawner.OwnerClientId = scene.AddComponent<PlayerNetwork>().OwnerClientId = manager.LocalClientId;
             spawner.OnNetworkSpawn();
             scene.SendMessage("Start");
             games.Add(game);

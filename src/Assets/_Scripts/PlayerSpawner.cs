@@ -9,7 +9,7 @@ public Transform[] spawnPoints;
     
     public override void OnNetworkSpawn()
     {
-        int index = (int)NetworkManager.LocalClientId;
+        int index = (int)OwnerClientId;
 
         if(index > -1 && index < spawnPoints.Length)
         {
@@ -20,13 +20,13 @@ public Transform[] spawnPoints;
             }
             else
             {
-              Debug.LogError("Player object not found for ID " + NetworkManager.LocalClientId);
+              Debug.LogError("Player object not found for ID " + OwnerClientId);
             }
             
         }
         else
         {
-            Debug.LogError("Invalid spawn index for client ID " + NetworkManager.LocalClientId);
+            Debug.LogError("Invalid spawn index for client ID " + OwnerClientId);
         }
     }
 
